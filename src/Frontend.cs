@@ -22,5 +22,43 @@ namespace Retail_All_In_One
         {
             new stocktakeReports().Show();
         }
+
+        // Numbers are read with Convert before returnItem runs, so a field that holds no number
+        // writes nothing.
+        private void buttonReturn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                new returnItem(Convert.ToInt32(textBoxCode.Text), Convert.ToInt32(textBoxQuantity.Text));
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Code and Quantity must be whole numbers");
+            }
+        }
+
+        private void buttonReceive_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                new returnItem(textBoxSupplierItem.Text, Convert.ToInt32(textBoxQuantity.Text), Convert.ToDouble(textBoxCostPrice.Text));
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Quantity must be a whole number and Cost Price a number");
+            }
+        }
+
+        private void buttonSell_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                new returnItem(textBoxSupplierItem.Text, Convert.ToInt32(textBoxQuantity.Text));
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Quantity must be a whole number");
+            }
+        }
     }
 }
