@@ -31,6 +31,7 @@ namespace Retail_All_In_One
             this.label2 = new System.Windows.Forms.Label();
             this.labelLatest = new System.Windows.Forms.Label();
             this.buttonReports = new System.Windows.Forms.Button();
+            this.buttonProducts = new System.Windows.Forms.Button();
             this.labelCode = new System.Windows.Forms.Label();
             this.textBoxCode = new System.Windows.Forms.TextBox();
             this.labelSupplierItem = new System.Windows.Forms.Label();
@@ -71,6 +72,16 @@ namespace Retail_All_In_One
             this.buttonReports.Text = "Stocktake Reports";
             this.buttonReports.UseVisualStyleBackColor = true;
             this.buttonReports.Click += new System.EventHandler(this.buttonReports_Click);
+            // 
+            // buttonProducts
+            // 
+            this.buttonProducts.Location = new System.Drawing.Point(138, 55);
+            this.buttonProducts.Name = "buttonProducts";
+            this.buttonProducts.Size = new System.Drawing.Size(75, 23);
+            this.buttonProducts.TabIndex = 14;
+            this.buttonProducts.Text = "Products";
+            this.buttonProducts.UseVisualStyleBackColor = true;
+            this.buttonProducts.Click += new System.EventHandler(this.buttonProducts_Click);
             // 
             // labelCode
             // 
@@ -178,6 +189,7 @@ namespace Retail_All_In_One
             this.Controls.Add(this.buttonReturn);
             this.Controls.Add(this.buttonReceive);
             this.Controls.Add(this.buttonSell);
+            this.Controls.Add(this.buttonProducts);
             this.Controls.Add(this.buttonReports);
             this.Controls.Add(this.labelLatest);
             this.Controls.Add(this.label2);
@@ -194,6 +206,7 @@ namespace Retail_All_In_One
         public System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label labelLatest;
         private System.Windows.Forms.Button buttonReports;
+        private System.Windows.Forms.Button buttonProducts;
         private System.Windows.Forms.Label labelCode;
         private System.Windows.Forms.TextBox textBoxCode;
         private System.Windows.Forms.Label labelSupplierItem;

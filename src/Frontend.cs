@@ -23,6 +23,11 @@ namespace Retail_All_In_One
             new stocktakeReports().Show();
         }
 
+        private void buttonProducts_Click(object sender, EventArgs e)
+        {
+            new productDetails().Show();
+        }
+
         // Numbers are read with Convert before returnItem runs, so a field that holds no number
         // writes nothing.
         private void buttonReturn_Click(object sender, EventArgs e)

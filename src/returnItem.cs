@@ -249,6 +249,7 @@ namespace Retail_All_In_One
             // only one of the strings.
             if (status == "modify")
             {
+                int error = 0;
                 SqlCeConnection con = new SqlCeConnection(conString);
                 SqlCeCommand cmd = con.CreateCommand();
                 con.Open();
@@ -324,13 +325,17 @@ namespace Retail_All_In_One
 
                 catch
                 {
+                    error = 1;
                     MessageBox.Show("Item is not unique");
                 }
 
                 finally
                 {
                     cmd.Connection.Close();
-                    MessageBox.Show("Item Modified");
+                    if (error == 0)
+                    {
+                        MessageBox.Show("Item Modified");
+                    }
                 }
             }
 
@@ -433,6 +438,7 @@ namespace Retail_All_In_One
 
             else if (status == "modify")
             {
+                int error = 0;
                 SqlCeConnection con = new SqlCeConnection(conString);
                 SqlCeCommand cmd = con.CreateCommand();
                 con.Open();
@@ -499,20 +505,25 @@ namespace Retail_All_In_One
 
                 catch
                 {
+                    error = 1;
                     MessageBox.Show("Item is not unique");
                 }
 
                 finally
                 {
-                    // Shown even when the update failed, and also when no row had the given code.
+                    // Shown only when the update did not throw, even when no row had the given code.
                     cmd.Connection.Close();
-                    MessageBox.Show("Item Modified");
+                    if (error == 0)
+                    {
+                        MessageBox.Show("Item Modified");
+                    }
                 }
             }
             // A separate if rather than else-if; it runs only when status is exactly "modifypic",
             // which clears the image while saving the other fields.
             if (status == "modifypic")
             {
+                int error = 0;
                 SqlCeConnection con = new SqlCeConnection(conString);
                 SqlCeCommand cmd = con.CreateCommand();
                 con.Open();
@@ -584,13 +595,17 @@ namespace Retail_All_In_One
 
                 catch
                 {
+                    error = 1;
                     MessageBox.Show("Item is not unique");
                 }
 
                 finally
                 {
                     cmd.Connection.Close();
-                    MessageBox.Show("Item Modified");
+                    if (error == 0)
+                    {
+                        MessageBox.Show("Item Modified");
+                    }
                 }
             }
         }
