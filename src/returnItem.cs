@@ -45,7 +45,6 @@ namespace Retail_All_In_One
                 cmd.Parameters.Add(code);
                 cmd.Parameters.Add(quantity);
                 cmd.ExecuteNonQuery();
-                cmd.Dispose();
 
             }
             catch (SqlCeException err)
@@ -56,6 +55,7 @@ namespace Retail_All_In_One
             }
             finally
             {
+                cmd.Dispose();
                 con.Close();
             }
         }
@@ -91,7 +91,6 @@ namespace Retail_All_In_One
                 cmd.Parameters.Add(quantity);
                 cmd.Parameters.Add(cost);
                 cmd.ExecuteNonQuery();
-                cmd.Dispose();
 
             }
             catch (SqlCeException err)
@@ -100,6 +99,7 @@ namespace Retail_All_In_One
             }
             finally
             {
+                cmd.Dispose();
                 con.Close();
             }
         }
@@ -128,7 +128,6 @@ namespace Retail_All_In_One
                 cmd.Parameters.Add(code);
                 cmd.Parameters.Add(quantity);
                 cmd.ExecuteNonQuery();
-                cmd.Dispose();
 
             }
             catch (SqlCeException err)
@@ -137,6 +136,7 @@ namespace Retail_All_In_One
             }
             finally
             {
+                cmd.Dispose();
                 con.Close();
             }
         }
@@ -320,7 +320,11 @@ namespace Retail_All_In_One
                     cmd.Parameters.Add(taxstatus);
                     cmd.Parameters.Add(taxrate);
                     cmd.Parameters.Add(descriptionStatus);
-                    cmd.ExecuteNonQuery();
+                    if (cmd.ExecuteNonQuery() == 0)
+                    {
+                        error = 1;
+                        MessageBox.Show("Item not found");
+                    }
                 }
 
                 catch
@@ -500,7 +504,11 @@ namespace Retail_All_In_One
                     cmd.Parameters.Add(taxstatus);
                     cmd.Parameters.Add(taxrate);
                     cmd.Parameters.Add(status1);
-                    cmd.ExecuteNonQuery();
+                    if (cmd.ExecuteNonQuery() == 0)
+                    {
+                        error = 1;
+                        MessageBox.Show("Item not found");
+                    }
                 }
 
                 catch
@@ -511,7 +519,7 @@ namespace Retail_All_In_One
 
                 finally
                 {
-                    // Shown only when the update did not throw, even when no row had the given code.
+                    // Shown only when the update changed a row.
                     cmd.Connection.Close();
                     if (error == 0)
                     {
@@ -590,7 +598,11 @@ namespace Retail_All_In_One
                     cmd.Parameters.Add(taxrate);
                     cmd.Parameters.Add(status1);
                     cmd.Parameters.Add(image);
-                    cmd.ExecuteNonQuery();
+                    if (cmd.ExecuteNonQuery() == 0)
+                    {
+                        error = 1;
+                        MessageBox.Show("Item not found");
+                    }
                 }
 
                 catch

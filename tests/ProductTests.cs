@@ -118,10 +118,16 @@ namespace Retail_All_In_One.Tests
             Helpers.Execute("INSERT INTO Products (Code, Barcode) VALUES (1, '111'), (2, '222')");
             Fill("2", "111", "No", "Active");
             Assert.Equal(new[] { "Item is not unique" }, Click("buttonModify"));
+            Fill("3", "333", "No", "Active");
+            Assert.Equal(new[] { "Item not found" }, Click("buttonModify"));
             details.loadPicture(Picture(3));
+            Assert.Equal(new[] { "Item not found" }, Click("buttonModify"));
+            Fill("2", "111", "No", "Active");
             Assert.Equal(new[] { "Item is not unique" }, Click("buttonModify"));
             Click("buttonRemovePicture");
             Assert.Equal(new[] { "Item is not unique" }, Click("buttonModify"));
+            Fill("3", "333", "No", "Active");
+            Assert.Equal(new[] { "Item not found" }, Click("buttonModify"));
             Assert.Equal(1, Rows("222").Rows.Count);
         }
 
