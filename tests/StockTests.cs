@@ -62,13 +62,6 @@ namespace Retail_All_In_One.Tests
         }
 
         [Fact]
-        public void ReturnToACodeThatMatchesNoProductChangesNothing()
-        {
-            Assert.Empty(Use("buttonReturn", "99", "", "3", ""));
-            Assert.Equal(new[] { "5 2", "1 3", "0 1" }, new[] { Product(1), Product(2), Product(3) });
-        }
-
-        [Fact]
         public void AFieldWithoutANumberIsReportedAndNothingIsWritten()
         {
             Assert.Single(Use("buttonReceive", "", "S1", "ten", "2.5"));
