@@ -76,18 +76,18 @@ namespace Retail_All_In_One
                 // Cost Price is replaced, not averaged; receiving 10 at 2.50 onto 5 at 2.00 leaves
                 // quantity 15 and cost 2.50.
                 cmd.CommandText = "UPDATE Products SET [Quantity] = [Quantity] + @itemquantity, [Cost Price] = @costprice  WHERE [Supplier Item] = @supplieritem";
-                SqlCeParameter code = null;
+                SqlCeParameter supplieritem = null;
                 SqlCeParameter quantity = null;
                 SqlCeParameter cost = null;
-                code = new SqlCeParameter("@supplieritem", System.Data.SqlDbType.NVarChar);
+                supplieritem = new SqlCeParameter("@supplieritem", System.Data.SqlDbType.NVarChar);
                 quantity = new SqlCeParameter("@itemquantity", System.Data.SqlDbType.Int);
                 // The double is passed as Money, so it is stored with the column's fixed decimal
                 // places rather than full double precision.
                 cost = new SqlCeParameter("@costprice", System.Data.SqlDbType.Money);
-                code.Value = supplierItem;
+                supplieritem.Value = supplierItem;
                 quantity.Value = itemQuantity;
                 cost.Value = costPrice;
-                cmd.Parameters.Add(code);
+                cmd.Parameters.Add(supplieritem);
                 cmd.Parameters.Add(quantity);
                 cmd.Parameters.Add(cost);
                 cmd.ExecuteNonQuery();
@@ -119,13 +119,13 @@ namespace Retail_All_In_One
                 // Subtracting in SQL keeps the change to one statement; a negative itemQuantity
                 // would add stock.
                 cmd.CommandText = "UPDATE Products SET [Quantity] = [Quantity] - @itemquantity  WHERE [Supplier Item] = @supplieritem";
-                SqlCeParameter code = null;
+                SqlCeParameter supplieritem = null;
                 SqlCeParameter quantity = null;
-                code = new SqlCeParameter("@supplieritem", System.Data.SqlDbType.NVarChar);
+                supplieritem = new SqlCeParameter("@supplieritem", System.Data.SqlDbType.NVarChar);
                 quantity = new SqlCeParameter("@itemquantity", System.Data.SqlDbType.Int);
-                code.Value = supplierItem;
+                supplieritem.Value = supplierItem;
                 quantity.Value = itemQuantity;
-                cmd.Parameters.Add(code);
+                cmd.Parameters.Add(supplieritem);
                 cmd.Parameters.Add(quantity);
                 cmd.ExecuteNonQuery();
 
@@ -583,8 +583,7 @@ namespace Retail_All_In_One
                     status1.Value = itemStatus;
                     // Zero-length array, so readers of the column get empty bytes, not DBNull, and
                     // must treat that as no picture.
-                    byte[] fromDatabaseBytes = new byte[0];
-                    image.Value = fromDatabaseBytes;
+                    image.Value = new byte[0];
                     cmd.Parameters.Add(description);
                     cmd.Parameters.Add(barcode);
                     cmd.Parameters.Add(supplier);
