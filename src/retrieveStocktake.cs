@@ -135,7 +135,7 @@ namespace Retail_All_In_One
             DateTime dateValue = DateTime.Today;
             // This is a plain text comparison, so the stored Date must match the current culture's
             // short date format exactly.
-            string dateValue1 = dateValue.ToShortDateString();
+            string dateText = dateValue.ToShortDateString();
 
             SqlCeConnection con = new SqlCeConnection(conString);
             SqlCeCommand com = con.CreateCommand();
@@ -156,7 +156,7 @@ namespace Retail_All_In_One
                 {
                     retDate = stocktake.Rows[rowNumber].ItemArray[0].ToString();
 
-                    if (retDate == dateValue1)
+                    if (retDate == dateText)
                     {
                         // The Frontend form must be open when a match is found.
                         Frontend frontend = (Frontend)Application.OpenForms["Frontend"];
